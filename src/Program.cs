@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+namespace PictureViewer_setting
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before the first form is created.
+            Application.SetCompatibleTextRenderingDefault(false);
+            
+            // Any process with the same name matches, this one included, so the array always holds
+            // at least the current process.
+            System.Diagnostics.Process[] paths =
+                System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
+
+            if (paths.Length >= 1)
+            {
+                foreach (System.Diagnostics.Process path in paths)
+                {
+                    // Skip this process so only the newest copy stays open.
+                    if (path.Id != System.Diagnostics.Process.GetCurrentProcess().Id)
+                    {
+                        System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(path.Id);
+                        hProcess.Kill();
+                    }
+                }
+            }
+
+            Application.Run(new setting_Form1());
+        }
+    }
+}
