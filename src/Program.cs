@@ -24,8 +24,15 @@ namespace PictureViewer_setting
                     // Skip this process so only the newest copy stays open.
                     if (path.Id != System.Diagnostics.Process.GetCurrentProcess().Id)
                     {
-                        System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(path.Id);
-                        hProcess.Kill();
+                        try
+                        {
+                            System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(path.Id);
+                            hProcess.Kill();
+                        }
+                        catch (Exception)
+                        {
+                            // It exited meanwhile or this user may not close it: leave it.
+                        }
                     }
                 }
             }
