@@ -14,19 +14,19 @@ namespace PictureViewer_setting
             
             // Any process with the same name matches, this one included, so the array always holds
             // at least the current process.
-            System.Diagnostics.Process[] paths =
+            System.Diagnostics.Process[] processes =
                 System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
 
-            if (paths.Length >= 1)
+            if (processes.Length >= 1)
             {
-                foreach (System.Diagnostics.Process path in paths)
+                foreach (System.Diagnostics.Process process in processes)
                 {
                     // Skip this process so only the newest copy stays open.
-                    if (path.Id != System.Diagnostics.Process.GetCurrentProcess().Id)
+                    if (process.Id != System.Diagnostics.Process.GetCurrentProcess().Id)
                     {
                         try
                         {
-                            System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(path.Id);
+                            System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(process.Id);
                             hProcess.Kill();
                         }
                         catch (Exception)
