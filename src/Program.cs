@@ -26,8 +26,7 @@ namespace PictureViewer_setting
                     {
                         try
                         {
-                            System.Diagnostics.Process hProcess = System.Diagnostics.Process.GetProcessById(process.Id);
-                            hProcess.Kill();
+                            System.Diagnostics.Process.GetProcessById(process.Id).Kill();
                         }
                         catch (Exception)
                         {
